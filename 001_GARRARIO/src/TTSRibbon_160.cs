@@ -70,9 +70,9 @@ namespace GARRARIO
 
         private void TTSRibbon_Load(object sender, RibbonUIEventArgs e)
         {
-            // If no voice was added, SelectedItemIndex 0 and the handler below have no item to
-            // point at.
             PopulateVoiceList();
+            // No voice listed: PopulateVoiceList has said so and disabled reading.
+            if (dropDownVoice.Items.Count == 0) return;
             // For Initial Selection //
             dropDownVoice.SelectedItemIndex = 0;
             // Called directly because setting SelectedItemIndex in code does not raise
@@ -87,14 +87,12 @@ namespace GARRARIO
 
         public void PopulateVoiceList()
         {
-            // Grab installed voices
-            System.Collections.ObjectModel.ReadOnlyCollection<InstalledVoice> installed
-                    = sapiEngine.GetInstalledVoices();
-
-            // The catches only see exceptions raised inside this block; GetInstalledVoices above
-            // is outside it, so anything it throws reaches the caller.
             try
             {
+                // Grab installed voices
+                System.Collections.ObjectModel.ReadOnlyCollection<InstalledVoice> installed
+                        = sapiEngine.GetInstalledVoices();
+
                 //Create Each Voice Instance
                 foreach (InstalledVoice v in installed)
                 {
@@ -142,8 +140,7 @@ namespace GARRARIO
         {
             // Reads the whole document body, not just the selection.
             Word.Document doc = Globals.ThisAddIn.Application.ActiveDocument;
-            // SelectedItem is null when the dropdown is empty, so this throws when no voice was
-            // listed.
+            // Read Document is disabled when no voice was listed, so an item is selected here.
             sapiEngine.StartSynthesis(dropDownVoice.SelectedItem.Label, doc.Content.Text);
         }
 

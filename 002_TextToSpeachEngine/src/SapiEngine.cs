@@ -23,7 +23,7 @@ namespace TextToSpeach.Engine
 
             ReadOnlyCollection<InstalledVoice> Voices = synth.GetInstalledVoices();
             if (Voices.Count == 0) 
-                throw new EmptyVoicesException("No Installed Voices, please install a SAPI voice before using Text-To-Speach.");
+                throw new NoVoicesException("No Installed Voices, please install a SAPI voice before using Text-To-Speach.");
             return Voices;
 
         }

@@ -3,7 +3,7 @@ using System;
 namespace TextToSpeach.Engine.Exceptions
 {
     /// <summary>
-    /// Declared but never thrown here; an absent voice list raises EmptyVoicesException instead.
+    /// Thrown when no voice is installed.
     /// </summary>
     public class NoVoicesException : ApplicationException
     {
@@ -13,7 +13,7 @@ namespace TextToSpeach.Engine.Exceptions
     }
 
     /// <summary>
-    /// Also used for an empty voice name, not only an empty voice list.
+    /// Thrown for an empty voice name.
     /// </summary>
     public class EmptyVoicesException : ApplicationException
     {
