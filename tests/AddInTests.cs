@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using GARRARIO;
 using TextToSpeach.Engine;
@@ -44,7 +45,7 @@ namespace Tests
         [Fact]
         public void LoadListsEspeakVoicesAndShowsTheFirst()
         {
-            string[] voices = Encoding(Espeak("--voices", "")).Split('\n').Skip(1).Where(line => line != "").ToArray();
+            string[] voices = Encoding.UTF8.GetString(Espeak("--voices", "")).Split('\n').Skip(1).Where(line => line != "").ToArray();
             Assert.Equal(voices.Length, ribbon.dropDownVoice.Items.Count);
             Assert.Contains("Voice: Afrikaans | Speed: -1 | Volume: 50 | Name: Afrikaans | Age: NotSet | Gender: Male", loadOutput);
         }
@@ -112,11 +113,6 @@ namespace Tests
             System.Windows.Forms.Application.Idle += idle;
             word.Execute("buttonInfo");
             Assert.Equal("GARRARIO\nVersion 1.0.0.0\n\nReads the open Word document aloud.", shown);
-        }
-
-        private static string Encoding(byte[] text)
-        {
-            return System.Text.Encoding.UTF8.GetString(text);
         }
 
         private static byte[] Espeak(string arguments, string input)
