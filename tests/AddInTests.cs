@@ -73,6 +73,35 @@ namespace Tests
         }
 
         [Fact]
+        public void LoadDisablesReadDocumentWhenListingTheVoicesFails()
+        {
+            string shown = null;
+            EventHandler idle = null;
+            idle = (sender, e) =>
+            {
+                System.Windows.Forms.Application.Idle -= idle;
+                System.Windows.Forms.Form box = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Single();
+                shown = box.Text;
+                box.Close();
+            };
+            string path = Environment.GetEnvironmentVariable("PATH");
+            // espeak-ng is not found, so the voice list fails with an unrecognized error.
+            Environment.SetEnvironmentVariable("PATH", wavFolder);
+            try
+            {
+                TTSRibbon failing = new TTSRibbon();
+                System.Windows.Forms.Application.Idle += idle;
+                typeof(TTSRibbon).GetMethod("TTSRibbon_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(failing, new object[] { null, null });
+                Assert.False(failing.speakButton.Enabled);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+            Assert.Equal("Text-To-Speach", shown);
+        }
+
+        [Fact]
         public void StopReadingStopsTheReadingUnderWayAndDropsTheQueuedOne()
         {
             Globals.ThisAddIn.Application.ActiveDocument.Content.Text = string.Join(" ", Enumerable.Repeat("A long document to read.", 40));

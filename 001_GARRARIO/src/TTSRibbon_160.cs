@@ -71,8 +71,8 @@ namespace GARRARIO
         private void TTSRibbon_Load(object sender, RibbonUIEventArgs e)
         {
             PopulateVoiceList();
-            // No voice listed: PopulateVoiceList has said so and disabled reading.
-            if (dropDownVoice.Items.Count == 0) return;
+            // No voice listed: PopulateVoiceList has said why, and there is no voice to read with.
+            if (dropDownVoice.Items.Count == 0) { this.speakButton.Enabled = false; return; }
             // For Initial Selection //
             dropDownVoice.SelectedItemIndex = 0;
             // Called directly because setting SelectedItemIndex in code does not raise
