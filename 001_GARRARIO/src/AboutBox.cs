@@ -1,4 +1,3 @@
-using System;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -9,10 +8,11 @@ namespace GARRARIO
         public AboutBox()
         {
             InitializeComponent();
-            AssemblyName name = Assembly.GetExecutingAssembly().GetName();
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            AssemblyName name = assembly.GetName();
             this.Text = "About " + name.Name;
-            this.labelInfo.Text = name.Name + "\nVersion " + name.Version + "\n\n" + ((AssemblyDescriptionAttribute)Attribute
-                .GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyDescriptionAttribute))).Description;
+            this.labelInfo.Text = name.Name + "\nVersion " + name.Version + "\n\n"
+                + assembly.GetCustomAttribute<AssemblyDescriptionAttribute>().Description;
         }
     }
 }
