@@ -32,7 +32,7 @@ namespace GARRARIO
                 RibbonButton rb = new RibbonButton();
                 rb.Label = i.ToString();
                 this.menuSpeed.Items.Add(rb);
-                rb.Click += new EventHandler<RibbonControlEventArgs>(rddi_Click);
+                rb.Click += new EventHandler<RibbonControlEventArgs>(menuSpeedItem_Click);
             }
             // Builds 101 entries, 0 through 100.
             for (int i = 0; i < 101; i++) // Volume
@@ -40,7 +40,7 @@ namespace GARRARIO
                 RibbonButton rb = new RibbonButton();
                 rb.Label = i.ToString();
                 this.menuVolume.Items.Add(rb);
-                rb.Click += new EventHandler<RibbonControlEventArgs>(rddi2_Click);
+                rb.Click += new EventHandler<RibbonControlEventArgs>(menuVolumeItem_Click);
             }
 
             // These start values must agree with the designer labels "Speed: -1" and "Volume: 50",
@@ -50,7 +50,7 @@ namespace GARRARIO
 
         #region Menus Complete handling
 
-        private void rddi2_Click(object sender, RibbonControlEventArgs e)
+        private void menuVolumeItem_Click(object sender, RibbonControlEventArgs e)
         {
             menuVolume.Label = "Volume: " + ((RibbonButton)sender).Label;
             // The label doubles as the value, so parsing it back gives the exact number the menu
@@ -58,7 +58,7 @@ namespace GARRARIO
             sapiEngine.Volume = int.Parse(((RibbonButton)sender).Label);
         }
 
-        private void rddi_Click(object sender, RibbonControlEventArgs e)
+        private void menuSpeedItem_Click(object sender, RibbonControlEventArgs e)
         {
             menuSpeed.Label = "Speed: " + ((RibbonButton)sender).Label;
             sapiEngine.Speed = int.Parse(((RibbonButton)sender).Label);
@@ -98,7 +98,7 @@ namespace GARRARIO
                 {
                     VoiceInfo info = v.VoiceInfo;
                     RibbonDropDownItem item = new RibbonDropDownItem();
-                    item.Label = info.Name.ToString();
+                    item.Label = info.Name;
                     this.dropDownVoice.Items.Add(item);
                 }
 
@@ -153,11 +153,11 @@ namespace GARRARIO
             // The dropdown's item positions are assumed to match this collection's order, since
             // the list was filled from the same call in PopulateVoiceList; a voice added or
             // removed in between would show the wrong details or throw on an out-of-range index.
-            VoiceInfo INFO = sapiEngine.GetInstalledVoices()[dropDownVoice.SelectedItemIndex].VoiceInfo;
+            VoiceInfo info = sapiEngine.GetInstalledVoices()[dropDownVoice.SelectedItemIndex].VoiceInfo;
 
-            this.labelName.Label   = "Name: "    + INFO.Name;
-            this.labelAge.Label    = "Age: "     + INFO.Age;
-            this.labelGender.Label = "Gender: "  + INFO.Gender;
+            this.labelName.Label   = "Name: "    + info.Name;
+            this.labelAge.Label    = "Age: "     + info.Age;
+            this.labelGender.Label = "Gender: "  + info.Gender;
         }
 
         private void websiteButton_Click(object sender, RibbonControlEventArgs e)
